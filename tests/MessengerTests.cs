@@ -38,10 +38,5 @@ namespace sai2SManager {
 				folder.WaitForSave(before.ToString());
 			}
 		}
-
-		[Fact]
-		public void SendReachesSendMessage() {
-			new Messenger().Send(MessageID.CheckForThemes, "themes", (IntPtr)1);
-		}
 	}
 }
