@@ -25,6 +25,7 @@ namespace sai2SManager {
 		[JsonIgnore]
 		public static Theme DefaultTheme;
 		private static System.Threading.Timer ConfigTimer;
+		private static readonly object ConfigTimerLock = new object();
 		[JsonIgnore]
 		public static SAI2Version SAI2Version { get { return GetSai2Version(); } }
 		public static string Version { get => Options.Version; set => Options.Version = value; }
@@ -148,12 +149,12 @@ namespace sai2SManager {
 				var cDefaultGroups = DefaultGroups();
 				// Stored patterns keep only the user's CustomRGB, with "#" and spaces stripped.
 				// Everything else is refreshed from the built-in definition with the same ID, and
-				// CustomBytes is rebuilt from CustomRGB. Patterns with no matching ID are left as
-				// they are. Groups are matched by Description.
+				// CustomBytes is rebuilt from CustomRGB. Patterns with no matching ID, and groups
+				// with no matching Description, are left as they are.
 				foreach (var cGroup in Groups) {
 					var cMatch = cDefaultGroups.Find(x => x.Description == cGroup.Description);
 					foreach (var cPattern in cGroup.Matches) {
-						var pMatch = cMatch.Matches.Find(x => x.ID == cPattern.ID);
+						var pMatch = cMatch?.Matches.Find(x => x.ID == cPattern.ID);
 						if (pMatch != null) {
 							cPattern.PatternID = pMatch.PatternID;
 							cPattern.ResourceIDS = pMatch.ResourceIDS;
@@ -199,24 +200,35 @@ namespace sai2SManager {
 		public static void Save() {
 			// Debounces saving. Every call pushes the timer's single due time to 1000 ms from now,
 			// so a burst of Save calls within a second writes the file once, about a second after
-			// the last call.
-			if (ConfigTimer == null) {
-				ConfigTimer = new System.Threading.Timer((state) => {
-					// The timer is disposed and cleared before writing, so a Save that arrives
-					// during the write starts a new timer rather than restarting one that has
-					// already fired.
-					ConfigTimer.Dispose();
-					ConfigTimer = null;
-					_Save();
-				});
+			// the last call. The lock keeps the callback from clearing the timer between the null
+			// check and Change.
+			lock (ConfigTimerLock) {
+				if (ConfigTimer == null) {
+					ConfigTimer = new System.Threading.Timer((state) => {
+						// The timer is disposed and cleared before writing, so a Save that arrives
+						// during the write starts a new timer rather than restarting one that has
+						// already fired.
+						lock (ConfigTimerLock) {
+							ConfigTimer.Dispose();
+							ConfigTimer = null;
+						}
+						_Save();
+					});
+				}
+				ConfigTimer.Change(1000, Timeout.Infinite);
 			}
-			ConfigTimer.Change(1000, Timeout.Infinite);
 		}
 
 		private static void _Save() {
 			// Overwrites the whole settings file with the current Options. Only the debounce timer
-			// in Save calls this, so it runs on a thread-pool thread and not the UI thread.
-			File.WriteAllText(Config.DirSai2SIni, JsonConvert.SerializeObject(Options, Formatting.Indented));
+			// in Save calls this, so it runs on a thread-pool thread and not the UI thread, where an
+			// exception would end the program: a failure is reported through StatusMessage.
+			try {
+				File.WriteAllText(Config.DirSai2SIni, JsonConvert.SerializeObject(Options, Formatting.Indented));
+			}
+			catch (Exception ex) {
+				MemoryManager.StatusMessage = "\nSave Settings Failed:\n" + ex.Message;
+			}
 		}
 
 		public static bool ValidateThemeElements() {
@@ -296,6 +308,9 @@ namespace sai2SManager {
 				}
 			}
 			catch (Exception ex) {
+				// Themes imported before the failure have had their files deleted, so they are
+				// saved here too.
+				if (themesShared) Save();
 				PriMessageBox.Show(sender, "\nError while adding themes\n" + ex.Message, "sai2SManager - Error", MessageBoxButtons.OK, ((PriForm)sender).Theme, 160);
 			}
 			return themesShared;

@@ -25,16 +25,20 @@ namespace sai2SManager {
             // A zero handle means there is no target window, so nothing is sent.
             if(hwnd == IntPtr.Zero) return;
             IntPtr cdsMem = IntPtr.Zero;
+            COPYDATASTRUCT cds = new COPYDATASTRUCT();
             try {
-                COPYDATASTRUCT cds = Serialize(messageID, data);
+                cds = Serialize(messageID, data);
                 cdsMem = Marshal.AllocCoTaskMem(Marshal.SizeOf(cds));
                 Marshal.StructureToPtr(cds, cdsMem, false);
                 SendMessage(hwnd, WM_COPYDATA, (IntPtr)0, cdsMem);
             } finally {
                 // SendMessage blocks until the receiver has handled WM_COPYDATA, so the structure
-                // block can be freed here.
+                // block and the data it points to can be freed here.
                 if(cdsMem != IntPtr.Zero) {
                     Marshal.FreeCoTaskMem(cdsMem);
+                }
+                if(cds.lpData != IntPtr.Zero) {
+                    Marshal.FreeHGlobal(cds.lpData);
                 }
             }
         }

@@ -3,6 +3,7 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -399,23 +400,31 @@ namespace sai2SManager
         {			
             // false keeps the executable's other resources. Only the group and image IDs written
             // below are added or replaced.
+            // A failure of any Win32 call throws Win32Exception, so the caller is never told the
+            // icon is in when it is not. A failed update discards the ones queued before it.
             IntPtr handleUpdate = BeginUpdateResource(execFileName, false);	
+            if (handleUpdate == IntPtr.Zero) throw new Win32Exception(Marshal.GetLastWin32Error());
 
             byte[] groupIconData = iconFile.CreateIconGroupData(iconBaseID);
 
             // Language 0 is neutral. The group data lists image IDs starting at iconBaseID, which
             // the loop below fills.
-            UpdateResource(handleUpdate, (uint) ICONSResources.RT_GROUP_ICON, iconGroupID, 0, groupIconData,(uint) groupIconData.Length);
+            bool updated = UpdateResource(handleUpdate, (uint) ICONSResources.RT_GROUP_ICON, iconGroupID, 0, groupIconData,(uint) groupIconData.Length) != 0;
 
             for (int nCurrImgNr = 0; nCurrImgNr < iconFile.GetImageCount(); ++nCurrImgNr)
             {
                 // Write Raw Data from each of the files into the resources
                 byte[] iconData = iconFile.GetImageData(nCurrImgNr);
-                UpdateResource(handleUpdate, (uint) ICONSResources.RT_ICON, iconBaseID + (uint)nCurrImgNr, 0, iconData, (uint)iconData.Length);
+                updated = updated && UpdateResource(handleUpdate, (uint) ICONSResources.RT_ICON, iconBaseID + (uint)nCurrImgNr, 0, iconData, (uint)iconData.Length) != 0;
+            }
+            if (!updated) {
+                int error = Marshal.GetLastWin32Error();
+                EndUpdateResource(handleUpdate, true);
+                throw new Win32Exception(error);
             }
 
             // Queued updates reach the file only here. fDiscard false commits them.
-            EndUpdateResource(handleUpdate, false);
+            if (!EndUpdateResource(handleUpdate, false)) throw new Win32Exception(Marshal.GetLastWin32Error());
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -58,6 +59,10 @@ namespace sai2SManager {
 				Assert.Equal(icon.CreateIconGroupData(100), File.ReadAllBytes(Path.Combine(resources, "14_1_0")));
 				Assert.Equal(small, File.ReadAllBytes(Path.Combine(resources, "3_100_0")));
 				Assert.Equal(large, File.ReadAllBytes(Path.Combine(resources, "3_101_0")));
+
+				// An executable that can't be updated is an error, not a silent success.
+				Assert.Throws<Win32Exception>(() => ResourceManager.InjectIcon(folder.File("missing.exe"), folder.File("app.ico"), 1, 100));
+				Assert.False(Directory.Exists(folder.File("missing.exe.res")));
 			}
 		}
 

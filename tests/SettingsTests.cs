@@ -41,6 +41,14 @@ namespace sai2SManager {
 				Thread.Sleep(600);
 				Assert.False(File.Exists(Config.DirSai2SIni));
 				folder.WaitForSave();
+
+				// A settings file held open by another program is reported, and the program goes on.
+				MemoryManager.StatusMessage = "";
+				using (new FileStream(Config.DirSai2SIni, FileMode.Open, FileAccess.Read, FileShare.None)) {
+					Config.Save();
+					Assert.True(SpinWait.SpinUntil(() => MemoryManager.StatusMessage != "", 10000));
+				}
+				Assert.Contains("Save Settings Failed", MemoryManager.StatusMessage);
 			}
 		}
 
@@ -67,17 +75,19 @@ namespace sai2SManager {
 		public void StoredMatchKeepsOnlyItsCustomColour() {
 			using (var folder = new TestFolder()) {
 				// Nothing here asks for a save: the refreshed groups stay in memory.
-				File.WriteAllText(Config.DirSai2SIni, "{\"Version\":\"4.2\",\"Themes\":[" + StoredTheme + "],\"Groups\":[{\"Description\":\"Icons\",\"Matches\":[{\"ID\":5,\"Name\":\"Old\",\"PatternID\":0,\"DefaultRGB\":\"000000\",\"CustomRGB\":\"#12 34 56\"},{\"ID\":77,\"Name\":\"Unknown\",\"CustomRGB\":\"#FFFFFF\"}]}]}");
+				File.WriteAllText(Config.DirSai2SIni, "{\"Version\":\"4.2\",\"Themes\":[" + StoredTheme + "],\"Groups\":[{\"Description\":\"Icons\",\"Matches\":[{\"ID\":5,\"Name\":\"Old\",\"PatternID\":0,\"DefaultRGB\":\"000000\",\"CustomRGB\":\"#12 34 56\"},{\"ID\":77,\"Name\":\"Unknown\",\"CustomRGB\":\"#FFFFFF\"}]},{\"Description\":\"Gone\",\"Matches\":[{\"ID\":1,\"CustomRGB\":\"#FFFFFF\"}]}]}");
 				Config.Load();
 
-				var match = Config.Groups.Single().Matches[0];
+				Assert.Equal(new[] { "Icons", "Gone" }, Config.Groups.Select(g => g.Description));
+				var match = Config.Groups[0].Matches[0];
 				Assert.Equal("123456", match.CustomRGB);
 				Assert.Equal(new byte[] { 0x56, 0x34, 0x12 }, match.CustomBytes);
 				Assert.Equal("Button Icons", match.Name);
 				Assert.Equal(10, match.PatternID);
 				Assert.Equal("709090", match.DefaultRGB);
 				Assert.Equal(new byte[] { 0x90, 0x90, 0x70 }, match.DefaultBytes);
-				Assert.Equal("#FFFFFF", Config.Groups.Single().Matches[1].CustomRGB);
+				Assert.Equal("#FFFFFF", Config.Groups[0].Matches[1].CustomRGB);
+				Assert.Equal("#FFFFFF", Config.Groups[1].Matches.Single().CustomRGB);
 			}
 		}
 

@@ -1,7 +1,8 @@
 /* Stand-in for the Windows functions that the program calls and that have no library here:
  * kernel32's BeginUpdateResource, UpdateResource and EndUpdateResource, and user32's SendMessage.
  * Mono's dllmap (src/App.config) sends kernel32.dll and user32.dll to this library.
- * Resources updated in "app.exe" are written, one file each, as "app.exe.res/TYPE_NAME_LANGUAGE".
+ * Resources updated in "app.exe" are written, one file each, as "app.exe.res/TYPE_NAME_LANGUAGE";
+ * BeginUpdateResource fails on a file that can't be opened for writing.
  * SendMessage has no window system to deliver to: it prints one line to standard error. */
 #include <stdint.h>
 #include <stdio.h>
@@ -25,6 +26,9 @@ struct handle {
 };
 
 void *BeginUpdateResource(const char *file, int delete_existing) {
+	FILE *f = fopen(file, "r+b");
+	if (!f) return NULL;
+	fclose(f);
 	struct handle *h = calloc(1, sizeof *h);
 	h->folder = malloc(strlen(file) + 5);
 	sprintf(h->folder, "%s.res", file);
