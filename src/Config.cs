@@ -43,13 +43,13 @@ namespace sai2SManager {
 					// temporary file, read, and deleted. The result is cached in
 					// SAI2ResourceVersion, so this happens once. Single throws unless exactly one
 					// resource name ends in "sai2.exe".
-					var tempDir = Path.GetTempFileName();
+					var tempFile = Path.GetTempFileName();
 					var resources = Assembly.GetExecutingAssembly().GetManifestResourceNames();
 					using (var resource = Assembly.GetExecutingAssembly().GetManifestResourceStream(resources.Single(str => str.EndsWith("sai2.exe")))) {
-						using (var file = new FileStream(tempDir, FileMode.Create)) resource.CopyTo(file);
-						ResourceManager.SAI2ResourceVersion = FileVersionInfo.GetVersionInfo(tempDir).ProductVersion;
+						using (var file = new FileStream(tempFile, FileMode.Create)) resource.CopyTo(file);
+						ResourceManager.SAI2ResourceVersion = FileVersionInfo.GetVersionInfo(tempFile).ProductVersion;
 					}
-					File.Delete(tempDir);
+					File.Delete(tempFile);
 				}
 				FileVersion = ResourceManager.SAI2ResourceVersion;
 			}
@@ -147,30 +147,30 @@ namespace sai2SManager {
 			else {
 				// Update Code (if Groups do not match)
 				var cDefaultGroups = DefaultGroups();
-				// Stored patterns keep only the user's CustomRGB, with "#" and spaces stripped.
+				// Stored matches keep only the user's CustomRGB, with "#" and spaces stripped.
 				// Everything else is refreshed from the built-in definition with the same ID, and
-				// CustomBytes is rebuilt from CustomRGB. Patterns with no matching ID, and groups
+				// CustomBytes is rebuilt from CustomRGB. Matches with no matching ID, and groups
 				// with no matching Description, are left as they are.
 				foreach (var cGroup in Groups) {
-					var cMatch = cDefaultGroups.Find(x => x.Description == cGroup.Description);
-					foreach (var cPattern in cGroup.Matches) {
-						var pMatch = cMatch?.Matches.Find(x => x.ID == cPattern.ID);
-						if (pMatch != null) {
-							cPattern.PatternID = pMatch.PatternID;
-							cPattern.ResourceIDS = pMatch.ResourceIDS;
-							cPattern.Name = pMatch.Name;
-							cPattern.DefaultRGB = pMatch.DefaultRGB;
-							cPattern.CustomRGB = cPattern.CustomRGB.Replace("#", "").Replace(" ", "");
-							cPattern.PatchedRGB = pMatch.PatchedRGB;
-							cPattern.SigOffset = pMatch.SigOffset;
-							cPattern.Offset = pMatch.Offset;
-							cPattern.Length = pMatch.Length;
-							cPattern.Step = pMatch.Step;
-							cPattern.ReplaceMode = pMatch.ReplaceMode;
-							cPattern.LPad = pMatch.LPad;
-							cPattern.RPad = pMatch.RPad;
-							cPattern.DefaultBytes = pMatch.DefaultBytes;
-							cPattern.CustomBytes = MemoryManager.StringToBytes(cPattern.CustomRGB, true);
+					var cDefaultGroup = cDefaultGroups.Find(x => x.Description == cGroup.Description);
+					foreach (var cMatch in cGroup.Matches) {
+						var cDefaultMatch = cDefaultGroup?.Matches.Find(x => x.ID == cMatch.ID);
+						if (cDefaultMatch != null) {
+							cMatch.PatternID = cDefaultMatch.PatternID;
+							cMatch.ResourceIDS = cDefaultMatch.ResourceIDS;
+							cMatch.Name = cDefaultMatch.Name;
+							cMatch.DefaultRGB = cDefaultMatch.DefaultRGB;
+							cMatch.CustomRGB = cMatch.CustomRGB.Replace("#", "").Replace(" ", "");
+							cMatch.PatchedRGB = cDefaultMatch.PatchedRGB;
+							cMatch.SigOffset = cDefaultMatch.SigOffset;
+							cMatch.Offset = cDefaultMatch.Offset;
+							cMatch.Length = cDefaultMatch.Length;
+							cMatch.Step = cDefaultMatch.Step;
+							cMatch.ReplaceMode = cDefaultMatch.ReplaceMode;
+							cMatch.LPad = cDefaultMatch.LPad;
+							cMatch.RPad = cDefaultMatch.RPad;
+							cMatch.DefaultBytes = cDefaultMatch.DefaultBytes;
+							cMatch.CustomBytes = MemoryManager.StringToBytes(cMatch.CustomRGB, true);
 						}
 					}
 				}

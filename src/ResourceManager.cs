@@ -249,10 +249,10 @@ namespace sai2SManager
         static extern bool EndUpdateResource(IntPtr hUpdate, bool fDiscard);
 
         public static byte[] LoadBinaryResource(string resName) {
-            Assembly resources = Assembly.GetExecutingAssembly();
+            Assembly assembly = Assembly.GetExecutingAssembly();
             // Single throws when no manifest name, or more than one, ends with resName.
-            resName = resources.GetManifestResourceNames().Single(str => str.EndsWith(resName));
-            using (Stream s = resources.GetManifestResourceStream(resName)) {
+            resName = assembly.GetManifestResourceNames().Single(str => str.EndsWith(resName));
+            using (Stream s = assembly.GetManifestResourceStream(resName)) {
                 byte[] data = new byte[s.Length];
                 s.Read(data, 0, (int)s.Length);
                 return data;
