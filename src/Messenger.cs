@@ -30,7 +30,7 @@ namespace sai2SManager {
                 cds = Serialize(messageID, data);
                 cdsMem = Marshal.AllocCoTaskMem(Marshal.SizeOf(cds));
                 Marshal.StructureToPtr(cds, cdsMem, false);
-                SendMessage(hwnd, WM_COPYDATA, (IntPtr)0, cdsMem);
+                SendMessage(hwnd, WM_COPYDATA, IntPtr.Zero, cdsMem);
             } finally {
                 // SendMessage blocks until the receiver has handled WM_COPYDATA, so the structure
                 // block and the data it points to can be freed here.

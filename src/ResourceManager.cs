@@ -221,7 +221,7 @@ namespace sai2SManager
 
                     grpIconDirEntry.wPlanes = bmpInfoHeader.biPlanes;
                     grpIconDirEntry.wBitCount = bmpInfoHeader.biBitCount;
-                    grpIconDirEntry.dwBytesInRes = (uint)((ICONDIRENTRY)this._iconEntry[iCurrImgNr]).dwBytesInRes;
+                    grpIconDirEntry.dwBytesInRes = ((ICONDIRENTRY)this._iconEntry[iCurrImgNr]).dwBytesInRes;
 
                     // Image IDs run consecutively from nBaseID, for example 100, 101 and 102 for
                     // three images. InjectIcon must write the images under these same IDs. Values
