@@ -89,7 +89,7 @@ namespace sai2SManager {
 		public static bool IsSai2VersionSupported(string v = "", bool fromBackup = false) {
 			if (v == "") v = GetSai2VersionText(fromBackup);
 			if (!v.Contains("v")) v = "v" + v;
-			return Enum.TryParse(v, out SAI2Version sVersion);
+			return Enum.TryParse(v, out SAI2Version _);
 		}
 
 		public static string GetSai2SupportedVersions() {

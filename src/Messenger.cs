@@ -47,13 +47,11 @@ namespace sai2SManager {
             string json = JsonConvert.SerializeObject(data, Formatting.None);
             // cbData counts one extra byte for the null terminator that StringToHGlobalAnsi
             // appends.
-            COPYDATASTRUCT copyData = new COPYDATASTRUCT() {
+            return new COPYDATASTRUCT() {
                 dwData = (IntPtr)(int)messageID,
                 cbData = json.Length + 1,
                 lpData = Marshal.StringToHGlobalAnsi(json)
             };
-            
-            return copyData;
         }
     }
 }

@@ -158,8 +158,7 @@ namespace sai2SManager
                         ICONDIRENTRY iconEntry = new ICONDIRENTRY();
 
                         iconBuffer = r.ReadBytes(sizeof(ICONDIRENTRY));
-                        ICONDIRENTRY* hIconEntry = &iconEntry;
-                        Marshal.Copy(iconBuffer, 0, (IntPtr)hIconEntry, sizeof(ICONDIRENTRY));
+                        Marshal.Copy(iconBuffer, 0, (IntPtr)(&iconEntry), sizeof(ICONDIRENTRY));
 
                         // add to out internal list...
                         _iconEntry.Add( iconEntry );
@@ -324,8 +323,7 @@ namespace sai2SManager
                 Resource r = GetResourceFromFileInfo(f);
                 // Files whose names match no known resource are skipped.
                 if(r != null) {
-                    var b = File.ReadAllBytes(f.FullName);
-                    resources.Add(new ThemeResource(r.ID, r.BitDepth, b));
+                    resources.Add(new ThemeResource(r.ID, r.BitDepth, File.ReadAllBytes(f.FullName)));
                 } 
             }
             return resources;
@@ -350,8 +348,7 @@ namespace sai2SManager
                     TypeNameHandling = TypeNameHandling.None
                 });
             } catch {
-                var buffer = File.ReadAllBytes(inputPath);
-                return JsonConvert.DeserializeObject<Theme>(Encoding.UTF8.GetString(Decompress(buffer)), new JsonSerializerSettings {
+                return JsonConvert.DeserializeObject<Theme>(Encoding.UTF8.GetString(Decompress(File.ReadAllBytes(inputPath))), new JsonSerializerSettings {
                     ObjectCreationHandling = ObjectCreationHandling.Replace,
                     TypeNameHandling = TypeNameHandling.None
                 });
